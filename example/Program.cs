@@ -1,15 +1,15 @@
 using System;
 using UnityEngine;
 
-GameObject lizardObject = new GameObject();
+GameObject lizardObject = new();
 lizardObject.AddComponent<lizard>();
 attacker lizardAttacker = lizardObject.AddComponent<attacker>();
 Animator anim = lizardObject.AddComponent<Animator>();
-GameObject rock = new GameObject();
-rock.AddComponent<Collider2D>();
-GameObject defender = new GameObject();
+GameObject rock = new();
+rock.AddComponent<BoxCollider2D>();
+GameObject defender = new();
 defender.AddComponent<defenders>();
-defender.AddComponent<Collider2D>();
+defender.AddComponent<BoxCollider2D>();
 lizardObject.SendMessage("Start");
 
 foreach (string message in new[] { "OnTriggerEnter2D", "OnTriggerExit2D" })
@@ -21,7 +21,7 @@ foreach (string message in new[] { "OnTriggerEnter2D", "OnTriggerExit2D" })
     }
 }
 
-GameObject tutorial = new GameObject();
+GameObject tutorial = new();
 tutselect1 first = tutorial.AddComponent<tutselect1>();
 tutselect2 second = tutorial.AddComponent<tutselect2>();
 tutselect3 third = tutorial.AddComponent<tutselect3>();

@@ -50,7 +50,11 @@ public class MonoBehaviour : Component
 {
 }
 
-public class Collider2D : Component
+public abstract class Collider2D : Component
+{
+}
+
+public class BoxCollider2D : Collider2D
 {
 }
 
